@@ -1,0 +1,62 @@
+#!/usr/bin/env python3
+"""Stand-in for the SMS provider's HTTP API that TeldaDor.Sms posts its forms to; the provider
+can't be had here. Start: python3 stubs/toplusms_api.py <port> <accounts file>, then point the
+client at it with http_proxy=http://127.0.0.1:<port>.
+Accounts file: one account a line, "user password credit title1,title2" (stubs/hesaplar.txt).
+Form fields: islem (1 send, 2 credit, 3 titles), user, pass; for a send also baslik, mesaj and
+numaralar (comma-separated). Answers are fields separated by '|'; errors start with HATA."""
+import itertools
+import sys
+from http.server import BaseHTTPRequestHandler, HTTPServer
+from urllib.parse import parse_qs
+
+hesaplar = {}
+with open(sys.argv[2], encoding='utf-8') as dosya:
+    for satir in dosya:
+        if satir.strip() and not satir.startswith('#'):
+            kullanici, parola, kontor, basliklar = satir.split()
+            hesaplar[kullanici] = {'parola': parola, 'kontor': int(kontor), 'basliklar': basliklar.split(',')}
+mesaj_no = itertools.count(1)
+
+
+def yanitla(alanlar):
+    hesap = hesaplar.get(alanlar.get('user'))
+    if hesap is None or hesap['parola'] != alanlar.get('pass'):
+        return 'HATA|Kullanici adi veya parola hatali'
+    islem = alanlar.get('islem')
+    if islem == '2':
+        return 'DONUS|%d' % hesap['kontor']
+    if islem == '3':
+        return 'DONUS|BASLiKLAR|' + ''.join(baslik + ';' for baslik in hesap['basliklar'])
+    if islem != '1':
+        return 'HATA|Bilinmeyen islem'
+    if alanlar.get('baslik') not in hesap['basliklar']:
+        return 'HATA|Baslik tanimli degil'
+    numaralar = [numara for numara in alanlar.get('numaralar', '').split(',') if numara]
+    if not numaralar:
+        return 'HATA|Numara yok'
+    if len(numaralar) > hesap['kontor']:
+        return 'HATA|Yetersiz kontor'
+    hesap['kontor'] -= len(numaralar)
+    no = next(mesaj_no)
+    print('mesaj %d: %s -> %s: %s' % (no, alanlar['baslik'], ','.join(numaralar), alanlar.get('mesaj', '')), flush=True)
+    return 'DONUS|%d' % no
+
+
+class Istek(BaseHTTPRequestHandler):
+    protocol_version = 'HTTP/1.1'
+
+    def do_POST(self):
+        govde = self.rfile.read(int(self.headers.get('Content-Length', 0))).decode('utf-8')
+        alanlar = {ad: deger[0] for ad, deger in parse_qs(govde, keep_blank_values=True).items()}
+        yanit = yanitla(alanlar).encode('utf-8')
+        self.send_response(200)
+        self.send_header('Content-Type', 'text/plain; charset=utf-8')
+        self.send_header('Content-Length', str(len(yanit)))
+        self.send_header('Connection', 'close')
+        self.end_headers()
+        self.wfile.write(yanit)
+        self.close_connection = True
+
+
+HTTPServer(('127.0.0.1', int(sys.argv[1])), Istek).serve_forever()

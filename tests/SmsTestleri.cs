@@ -1,0 +1,73 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using NUnit.Framework;
+using TeldaDor;
+
+namespace YedekAnaliz.Tests
+{
+    /// <summary>
+    /// TeldaDor.Sms against the stand-in for the provider's API (stubs/toplusms_api.py), reached
+    /// as a proxy on this machine, as http_proxy does for a program.
+    /// </summary>
+    [TestFixture]
+    public class SmsTestleri
+    {
+        private Process sunucu;
+        private IWebProxy eskiVekil;
+
+        [TestFixtureSetUp]
+        public void SunucuyuBaslat()
+        {
+            TcpListener dinleyici = new TcpListener(IPAddress.Loopback, 0);
+            dinleyici.Start();
+            int port = ((IPEndPoint)dinleyici.LocalEndpoint).Port;
+            dinleyici.Stop();
+            string stubs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "stubs");
+            sunucu = Process.Start(new ProcessStartInfo("python3",
+                "\"" + Path.Combine(stubs, "toplusms_api.py") + "\" " + port + " \"" + Path.Combine(stubs, "hesaplar.txt") + "\"")
+            { UseShellExecute = false });
+            for (int deneme = 0; ; deneme++)
+            {
+                try
+                {
+                    new TcpClient("127.0.0.1", port).Close();
+                    break;
+                }
+                catch (SocketException)
+                {
+                    if (deneme == 50) throw;
+                    Thread.Sleep(100);
+                }
+            }
+            eskiVekil = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+        }
+
+        [TestFixtureTearDown]
+        public void SunucuyuDurdur()
+        {
+            WebRequest.DefaultWebProxy = eskiVekil;
+            sunucu.Kill();
+            sunucu.WaitForExit();
+        }
+
+        [Test]
+        public void KontorBaslikVeGonderim()
+        {
+            Sms sms = new Sms { Username = "yedek", Password = "gizli123", title = "YEDEK" };
+            Assert.AreEqual("100", sms.kontorsorgula());
+            CollectionAssert.AreEqual(new[] { "YEDEK", "BILGI" }, sms.basliksorgula());
+            Assert.AreEqual("5551112233,5554445566", sms.smsgonder("Yedek raporu", new[] { "5551112233", "5554445566" }));
+            Assert.AreEqual("98", sms.kontorsorgula());
+
+            Sms yanlis = new Sms { Username = "yedek", Password = "yanlis", title = "YEDEK" };
+            Assert.AreEqual("Kullanici adi veya parola hatali", yanlis.kontorsorgula());
+            yanlis.smsgonder("Yedek raporu", new[] { "5551112233" });
+            Assert.AreEqual("98", sms.kontorsorgula());
+        }
+    }
+}

@@ -42,7 +42,7 @@ namespace YedekAnaliz.Tests
             {
                 form.Show();
                 Bul<ComboBox>(form, "SMSEntegrasyonFirmalariCmbBx").SelectedIndex = 2;
-                Yaz(form, "kullaniciKoduTxtBx", " 1234 ");
+                Yaz(form, "kullaniciKoduTxtBx", "1234");
                 Yaz(form, "smsKullaniciAdiTxtBx", "yedek");
                 Yaz(form, "smsParolaTxtBx", "gizli123");
                 Yaz(form, "baslikTxtBx", "YEDEK");

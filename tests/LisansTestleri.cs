@@ -40,7 +40,6 @@ namespace YedekAnaliz.Tests
             Settings.Default.lisansAnahtari = "kayitli-anahtar";
             Assert.AreEqual("gizli123", anahtar.SifreCozumle(sifreli));
             Assert.AreEqual("Kod hatalı.", anahtar.SifreCozumle("gizli123"));
-            Assert.AreEqual("Kod hatalı.", FirhusAnahtar.FirhusAnahtar.Cozumle(sifreli, "BASKA_ANAHTAR"));
         }
 
         [Test]

@@ -15,7 +15,7 @@ namespace FirhusAnahtar
         {
             using (Aes aes = Aes.Create())
             {
-                aes.Key = SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(anahtar));
+                aes.Key = AesAnahtari(anahtar);
                 byte[] duzMetin = Encoding.UTF8.GetBytes(metin);
                 byte[] govde = aes.IV.Concat(aes.CreateEncryptor().TransformFinalBlock(duzMetin, 0, duzMetin.Length)).ToArray();
                 return Convert.ToBase64String(govde.Concat(Imza(govde, anahtar)).ToArray());
@@ -44,9 +44,17 @@ namespace FirhusAnahtar
                 return HataMetni;
             using (Aes aes = Aes.Create())
             {
-                aes.Key = SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes(anahtar));
+                aes.Key = AesAnahtari(anahtar);
                 aes.IV = govde.Take(16).ToArray();
                 return Encoding.UTF8.GetString(aes.CreateDecryptor().TransformFinalBlock(govde, 16, govde.Length - 16));
+            }
+        }
+
+        private static byte[] AesAnahtari(string anahtar)
+        {
+            using (SHA256 sha256 = SHA256.Create())
+            {
+                return sha256.ComputeHash(Encoding.UTF8.GetBytes(anahtar));
             }
         }
 

@@ -46,15 +46,21 @@ namespace YedekAnaliz.Tests
             Assert.AreEqual(25, Settings.Default.MailGonderimKotasi);
         }
 
-        [Test]
+        [Test, Timeout(10000)]
         public void KalanSureYedeklemeSaatlerindenOkunur()
         {
             KalanSure kalanSure = new KalanSure();
-            Assert.Throws<ArgumentOutOfRangeException>(() => kalanSure.KalanSureHesapla());
+            Assert.Throws<InvalidOperationException>(() => kalanSure.KalanSureHesapla());
 
-            // Half an hour away from now, so the wait loop does not run.
+            // Half an hour off the current minute, so the time is not shown.
             Settings.Default.yedeklemeSaatleri.Add("00:" + ((DateTime.Now.Minute + 30) % 60).ToString("00"));
             Assert.AreEqual("----", kalanSure.KalanSureHesapla());
+
+            // At the current minute, three hours on: the time to it is shown at once.
+            DateTime sonraki = DateTime.Now.AddHours(3);
+            Settings.Default.yedeklemeSaatleri[0] = sonraki.ToString("HH:mm");
+            Settings.Default.yedeklemeSaatleri.Add(sonraki.AddHours(2).ToString("HH:mm"));
+            StringAssert.StartsWith("2:59:", kalanSure.KalanSureHesapla());
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace YedekAnaliz
 {
@@ -18,11 +19,12 @@ namespace YedekAnaliz
             }
 
             DateTime baslangic = DateTime.Now;
-            DateTime simdikiZaman = DateTime.Now.AddHours(1);
+            // The nearest of the backup times still to come, today or else tomorrow; an empty list throws here.
+            DateTime simdikiZaman = saatler.Select(saat => DateTime.Today.Add(saat)).Select(zaman => zaman < baslangic ? zaman.AddDays(1) : zaman).Min();
             TimeSpan kalanSure = simdikiZaman - baslangic;
 
-            // An empty list throws here; if the loop never runs, "----" is returned.
-            while (DateTime.Now.Subtract(saatler[0]).Minute < 2)
+            // When this does not hold, "----" is returned.
+            if (DateTime.Now.Subtract(saatler[0]).Minute < 2)
             {
                 GelenDeger = kalanSure.Hours.ToString() + ":" + kalanSure.Minutes.ToString() + ":" + kalanSure.Seconds.ToString() + ":" + kalanSure.Milliseconds.ToString();
             }

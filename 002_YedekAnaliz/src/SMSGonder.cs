@@ -94,9 +94,9 @@ namespace YedekAnaliz
             string sifreliSifre = anahtar.SifreCozumle(YedekAnaliz.Properties.Settings.Default.smsParola);
 
             List<string> smsListe = new List<string>();
-            foreach (var item in mesajAl)
+            foreach (var item in Numaralar)
             {
-                smsListe.Add(item.ToString());
+                smsListe.Add(mesajAl);
             }
 
 

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using NUnit.Framework;
 using TeldaDor;
@@ -11,13 +12,15 @@ namespace YedekAnaliz.Tests
 {
     /// <summary>
     /// TeldaDor.Sms against the stand-in for the provider's API (stubs/toplusms_api.py), reached
-    /// as a proxy on this machine, as http_proxy does for a program.
+    /// as a proxy on this machine, as http_proxy does for a program. The stand-in answers over
+    /// HTTPS alone, and its own certificate is the one trusted.
     /// </summary>
     [TestFixture]
     public class SmsTestleri
     {
         private Process sunucu;
         private IWebProxy eskiVekil;
+        private string sertifikaDosyasi;
 
         [TestFixtureSetUp]
         public void SunucuyuBaslat()
@@ -27,8 +30,9 @@ namespace YedekAnaliz.Tests
             int port = ((IPEndPoint)dinleyici.LocalEndpoint).Port;
             dinleyici.Stop();
             string stubs = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "stubs");
+            sertifikaDosyasi = Path.GetTempFileName();
             sunucu = Process.Start(new ProcessStartInfo("python3",
-                "\"" + Path.Combine(stubs, "toplusms_api.py") + "\" " + port + " \"" + Path.Combine(stubs, "hesaplar.txt") + "\"")
+                "\"" + Path.Combine(stubs, "toplusms_api.py") + "\" " + port + " \"" + Path.Combine(stubs, "hesaplar.txt") + "\" \"" + sertifikaDosyasi + "\"")
             { UseShellExecute = false });
             for (int deneme = 0; ; deneme++)
             {
@@ -45,14 +49,18 @@ namespace YedekAnaliz.Tests
             }
             eskiVekil = WebRequest.DefaultWebProxy;
             WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+            string sertifika = new X509Certificate2(sertifikaDosyasi).Thumbprint;
+            ServicePointManager.ServerCertificateValidationCallback = (gonderen, gelen, zincir, hatalar) => new X509Certificate2(gelen).Thumbprint == sertifika;
         }
 
         [TestFixtureTearDown]
         public void SunucuyuDurdur()
         {
             WebRequest.DefaultWebProxy = eskiVekil;
+            ServicePointManager.ServerCertificateValidationCallback = null;
             sunucu.Kill();
             sunucu.WaitForExit();
+            File.Delete(sertifikaDosyasi);
         }
 
         [Test]

@@ -35,7 +35,7 @@ namespace TeldaDor
                 values["user"] = _username;
                 values["pass"] = _password;
 
-                var response = client.UploadValues("http://oldapi.toplusms.link", values);
+                var response = client.UploadValues("https://oldapi.toplusms.link", values);
 
                 responseString = Encoding.Default.GetString(response);
             }
@@ -56,7 +56,7 @@ namespace TeldaDor
                 values["user"] = _username;
                 values["pass"] = _password;
 
-                var response = client.UploadValues("http://oldapi.toplusms.link", values);
+                var response = client.UploadValues("https://oldapi.toplusms.link", values);
 
                 responseString = Encoding.Default.GetString(response);
             }
@@ -77,7 +77,7 @@ namespace TeldaDor
                 values["baslik"] = _title;
                 values["mesaj"] = mesaj;
                 values["numaralar"] = TelefonNumaralari;
-                var response = client.UploadValues("http://oldapi.toplusms.link", values);
+                var response = client.UploadValues("https://oldapi.toplusms.link", values);
 
                 var responseString = Encoding.Default.GetString(response);
             }

@@ -69,12 +69,12 @@ namespace YedekAnaliz.Tests
             Sms sms = new Sms { Username = "yedek", Password = "gizli123", title = "YEDEK" };
             Assert.AreEqual("100", sms.kontorsorgula());
             CollectionAssert.AreEqual(new[] { "YEDEK", "BILGI" }, sms.basliksorgula());
-            Assert.AreEqual("5551112233,5554445566", sms.smsgonder("Yedek raporu", new[] { "5551112233", "5554445566" }));
+            Assert.AreEqual("DONUS|1", sms.smsgonder("Yedek raporu", new[] { "5551112233", "5554445566" }));
             Assert.AreEqual("98", sms.kontorsorgula());
 
             Sms yanlis = new Sms { Username = "yedek", Password = "yanlis", title = "YEDEK" };
             Assert.AreEqual("Kullanici adi veya parola hatali", yanlis.kontorsorgula());
-            yanlis.smsgonder("Yedek raporu", new[] { "5551112233" });
+            Assert.AreEqual("HATA|Kullanici adi veya parola hatali", yanlis.smsgonder("Yedek raporu", new[] { "5551112233" }));
             Assert.AreEqual("98", sms.kontorsorgula());
         }
     }

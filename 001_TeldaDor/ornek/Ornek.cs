@@ -17,7 +17,7 @@ namespace TeldaDor.Ornek
             sms.title = args[2];
             Console.WriteLine("Kontör: " + sms.kontorsorgula());
             Console.WriteLine("Başlıklar: " + string.Join(", ", sms.basliksorgula()));
-            Console.WriteLine("Gönderilen numaralar: " + sms.smsgonder("Yedek raporu denemesi", new[] { args[3], args[4] }));
+            Console.WriteLine("Gönderim: " + sms.smsgonder("Yedek raporu denemesi", new[] { args[3], args[4] }));
             Console.WriteLine("Kontör: " + sms.kontorsorgula());
         }
     }

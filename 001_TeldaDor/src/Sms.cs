@@ -68,6 +68,7 @@ namespace TeldaDor
         public string smsgonder(string mesaj, string[] numaralar)
         {
             string TelefonNumaralari = string.Join(",", numaralar);
+            string responseString = "";
             using (var client = new WebClient())
             {
                 var values = new NameValueCollection();
@@ -79,9 +80,9 @@ namespace TeldaDor
                 values["numaralar"] = TelefonNumaralari;
                 var response = client.UploadValues("https://oldapi.toplusms.link", values);
 
-                var responseString = Encoding.Default.GetString(response);
+                responseString = Encoding.Default.GetString(response);
             }
-            return TelefonNumaralari;
+            return responseString;
         }
     }
 }

@@ -100,7 +100,7 @@ namespace YedekAnaliz.Tests
         [Test]
         public void SurucuKapasitesiOkunur()
         {
-            string surucu = SurucuIsimleri.j();
+            string surucu = SurucuIsimleri.IlkSurucuIsmi();
             Kapasite kapasite = new Kapasite();
             long tam = kapasite.KapasiteDurumBilgisi(surucu);
             Assert.Greater(tam, 0);
@@ -119,7 +119,7 @@ namespace YedekAnaliz.Tests
         public void RiskKritikSeviyeyeGoreBelirlenir()
         {
             Rapor rapor = new Rapor();
-            rapor.yedeklenenSurucuAdi = SurucuIsimleri.j();
+            rapor.yedeklenenSurucuAdi = SurucuIsimleri.IlkSurucuIsmi();
             long bos = new Kapasite().KapasiteBosDurumBilgisi(rapor.yedeklenenSurucuAdi);
 
             Analiz.SonYedekBoyutu = 0;

@@ -9,13 +9,13 @@ namespace YedekAnaliz
         /// Returns the name of the first drive GetDrives lists, whatever its type. The message is
         /// returned only when no drive is listed.
         /// </summary>
-        internal static string j()
+        internal static string IlkSurucuIsmi()
         {
-            DriveInfo[] allFixedDrives = DriveInfo.GetDrives();
+            DriveInfo[] drives = DriveInfo.GetDrives();
 
-                for (int i = 0; i < allFixedDrives.Length; i++)
+                for (int i = 0; i < drives.Length; i++)
                 {
-                    DriveInfo drive = allFixedDrives[i];
+                    DriveInfo drive = drives[i];
 
                     return drive.Name;
 

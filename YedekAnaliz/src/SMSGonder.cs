@@ -91,7 +91,7 @@ namespace YedekAnaliz
         private string NetGSMAPI(string mesajAl)
         {
             YedekAnaliz.NetGSMAPISoapService.smsnnClient netGSM = new YedekAnaliz.NetGSMAPISoapService.smsnnClient();
-            string sifreliSifre = anahtar.SifreCozumle(YedekAnaliz.Properties.Settings.Default.smsParola);
+            string cozulenSifre = anahtar.SifreCozumle(YedekAnaliz.Properties.Settings.Default.smsParola);
 
             List<string> smsListe = new List<string>();
             foreach (var item in Numaralar)
@@ -100,7 +100,7 @@ namespace YedekAnaliz
             }
 
 
-            string msgResult = netGSM.smsGonderNNV2(kullaniciAdi, sifreliSifre, baslik, smsListe.ToArray(), Numaralar.ToArray(), "", "", "", "", 1);
+            string msgResult = netGSM.smsGonderNNV2(kullaniciAdi, cozulenSifre, baslik, smsListe.ToArray(), Numaralar.ToArray(), "", "", "", "", 1);
 
 
             SMSAPISonuc = msgResult;
@@ -115,31 +115,31 @@ namespace YedekAnaliz
         private string VatanSMSAPI(string mesajAl)
         {
             YedekAnaliz.VatanSMSAPI.OztekSmsWebService VatanSMSNesnesi = new YedekAnaliz.VatanSMSAPI.OztekSmsWebService();
-            string sifreliSifre = anahtar.SifreCozumle(YedekAnaliz.Properties.Settings.Default.smsParola);
+            string cozulenSifre = anahtar.SifreCozumle(YedekAnaliz.Properties.Settings.Default.smsParola);
 
 
 
             // This is passed as the character-set option of the provider call.
             string turkceKarakter = "Turkce";
-            string hersey = "";
+            string numaraMetni = "";
 
             // Joins the numbers with commas, and the trailing comma is removed below. For example,
             // {"5551","5552"} gives "5551,5552". A single number is used as is, and no numbers
             // give "".
-            foreach (string textvatan in Numaralar)
+            foreach (string numara in Numaralar)
             {
                 if (Numaralar.Count > 1)
                 {
-                    hersey += textvatan + ",";
+                    numaraMetni += numara + ",";
                 }
                 else
                 {
-                    hersey = textvatan;
+                    numaraMetni = numara;
                 }
             }
 
-            String MesajnoList = hersey.LastIndexOf(',') >= 0 ? hersey.Substring(0, hersey.LastIndexOf(',')) : hersey;
-            String smslerimsonuc = VatanSMSNesnesi.TekSmsiBirdenCokNumarayaGonder(kullaniciKodu, kullaniciAdi, sifreliSifre, baslik, MesajnoList, mesajAl, "", "", turkceKarakter);
+            String MesajnoList = numaraMetni.LastIndexOf(',') >= 0 ? numaraMetni.Substring(0, numaraMetni.LastIndexOf(',')) : numaraMetni;
+            String smslerimsonuc = VatanSMSNesnesi.TekSmsiBirdenCokNumarayaGonder(kullaniciKodu, kullaniciAdi, cozulenSifre, baslik, MesajnoList, mesajAl, "", "", turkceKarakter);
 
             SMSAPISonuc = smslerimsonuc;
 

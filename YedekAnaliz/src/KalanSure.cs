@@ -20,8 +20,8 @@ namespace YedekAnaliz
 
             DateTime baslangic = DateTime.Now;
             // The nearest of the backup times still to come, today or else tomorrow; an empty list throws here.
-            DateTime simdikiZaman = saatler.Select(saat => DateTime.Today.Add(saat)).Select(zaman => zaman < baslangic ? zaman.AddDays(1) : zaman).Min();
-            TimeSpan kalanSure = simdikiZaman - baslangic;
+            DateTime sonrakiYedekZamani = saatler.Select(saat => DateTime.Today.Add(saat)).Select(zaman => zaman < baslangic ? zaman.AddDays(1) : zaman).Min();
+            TimeSpan kalanSure = sonrakiYedekZamani - baslangic;
 
             // When this does not hold, "----" is returned.
             if (DateTime.Now.Subtract(saatler[0]).Minute < 2)

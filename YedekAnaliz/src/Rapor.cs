@@ -26,9 +26,9 @@ namespace YedekAnaliz
         /// </summary>
         public string DosyaRaporuOlustur(string dizinAdiAl)
         {
-            string f = dizinAdiAl.Substring(0, 5);
+            string onEk = dizinAdiAl.Substring(0, 5);
 
-            if (f == "Uyarı")
+            if (onEk == "Uyarı")
             { 
                 SMSRaporSonuc = dizinAdiAl;
             
@@ -39,13 +39,11 @@ namespace YedekAnaliz
                 FileInfo dfi = new FileInfo(dizinAdiAl);
                 string ddizin = dfi.DirectoryName;
                 string dosyaAdi = dfi.Name;
-                DateTime olusturmaZamani = dfi.CreationTime;
-                DateTime erisimZamani = dfi.LastAccessTime;
                 DateTime degistirmeZamani = dfi.LastWriteTime;
                 string boyut = BoyutHesapla.dosyaBoyutuHesapla(dfi.FullName);
 
                 Analiz analiz = new Analiz();
-                string OncekiYedekBilgileri = analiz.SonUcYedekBilgisi();
+                analiz.SonUcYedekBilgisi();
 
 
 
@@ -70,13 +68,12 @@ namespace YedekAnaliz
 
 
             string ipAddress = "";
-            IPHostEntry Host = default(IPHostEntry);
-            Host = Dns.GetHostByName(hostName);
+            IPHostEntry host = Dns.GetHostByName(hostName);
 
-            foreach (IPAddress IP in Host.AddressList)
+            foreach (IPAddress ip in host.AddressList)
             {
                 // Each address is preceded by " , ", so the text also starts with that separator.
-                ipAddress = ipAddress + " , " + IP.ToString();
+                ipAddress = ipAddress + " , " + ip.ToString();
             }
 
             string SistemBilgileriSonuc = "Bilgisayar Adı: " + hostName + Environment.NewLine
@@ -150,7 +147,7 @@ namespace YedekAnaliz
         public string RiskRaporu()
         {
             decimal riskRaporuKritikSeviye = YedekAnaliz.Properties.Settings.Default.YedekKritikSeviye;
-            decimal riskRaporuYedekAdet = Convert.ToDecimal(this.AlinabilecekYedekAdedi());
+            decimal riskRaporuYedekAdet = this.AlinabilecekYedekAdedi();
             string eUyari = "";
 
 
@@ -196,7 +193,7 @@ namespace YedekAnaliz
         public short RiskRaporuSayisal()
         {
             decimal riskRaporuKritikSeviye = YedekAnaliz.Properties.Settings.Default.YedekKritikSeviye;
-            decimal riskRaporuYedekAdet = Convert.ToDecimal(this.AlinabilecekYedekAdedi());
+            decimal riskRaporuYedekAdet = this.AlinabilecekYedekAdedi();
             short riskDurumu;
 
             if (riskRaporuYedekAdet > riskRaporuKritikSeviye)

@@ -52,7 +52,7 @@ namespace YedekAnaliz
            
             SonYedekBoyutu = sonYedekDosyasi.Length;
 
-            return sonYedekDosyasi.FullName.ToString();
+            return sonYedekDosyasi.FullName;
         }
 
         public string SonUcYedekBilgisi()

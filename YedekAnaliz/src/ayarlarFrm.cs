@@ -104,14 +104,14 @@ namespace YedekAnaliz
             Settings.Default.smsKullaniciKodu = kullaniciKoduTxtBx.Text.Trim();
             Settings.Default.sms850numaraAktif = sms850numaraChkBx.Checked;
             Settings.Default.sms850numara = sms850numaraTxtBx.Text;
-            foreach (var smsGonderilecekMail in mailHesaplarListBx.Items)
+            foreach (var gonderilecekMail in mailHesaplarListBx.Items)
             {
-                Settings.Default.mailGonderilecekHesaplar.Add(smsGonderilecekMail.ToString());
+                Settings.Default.mailGonderilecekHesaplar.Add(gonderilecekMail.ToString());
             }
             Settings.Default.mailBilgiGonderilecekHesaplar.Clear();
-            foreach (var smsBilgiGonderilecekMail in mailBilgiHesaplarListBx.Items)
+            foreach (var bilgiGonderilecekMail in mailBilgiHesaplarListBx.Items)
             {
-                Settings.Default.mailBilgiGonderilecekHesaplar.Add(smsBilgiGonderilecekMail.ToString());
+                Settings.Default.mailBilgiGonderilecekHesaplar.Add(bilgiGonderilecekMail.ToString());
             }
 
             Settings.Default.smsGonderilecekNumaralar.Clear();
